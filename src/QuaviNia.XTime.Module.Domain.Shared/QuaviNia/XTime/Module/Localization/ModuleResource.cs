@@ -1,0 +1,9 @@
+using Volo.Abp.Localization;
+
+namespace QuaviNia.XTime.Module.Localization;
+
+[LocalizationResourceName("Module")]
+public class ModuleResource
+{
+    
+}
